@@ -23,6 +23,9 @@ internal sealed class _SmallBasicProgram {
         TextWindow.PauseIfVisible();
         SmallBasicApplication.EndProgram();
     }
+    static void Main() {
+        _Main();
+    }
     public _SmallBasicProgram() {
     }
 }
