@@ -1,6 +1,6 @@
 #!/usr/bin/env bash
 # Builds once, pipes answers into the quiz and checks the line it prints back.
-cd "$(dirname "$0")/.." && dotnet build -v q >/dev/null || exit 1
+cd "$(dirname "$0")/.." && dotnet build -v q || exit 1
 passed=0 failed=0
 check() {
     if printf 'red\nblue\npurple\n%s\n' "$1" | dotnet bin/Debug/net10.0/Program.dll | grep -qF "$2"; then
